@@ -1,0 +1,35 @@
+namespace Reignite.Data.Customers
+{
+  public class ContactStartEndTimes
+  {
+    public const string TimeDelimiter = ";;";
+
+    public DateTime? StartTime { get; set; }
+    public DateTime? EndTime { get; set; }
+
+    public static explicit operator ContactStartEndTimes(string contactStartEndTimes)
+    {
+      string[] tempArray = contactStartEndTimes.Split(ContactStartEndTimes.TimeDelimiter);
+
+      if (tempArray.Length != 2)
+      {
+        throw new ArgumentNullException(nameof(contactStartEndTimes));
+      }
+
+      return
+        new ContactStartEndTimes()
+        {
+          StartTime = DateTime.Parse(tempArray[0]),
+          EndTime = DateTime.Parse(tempArray[1])
+        };
+    }
+
+    public static explicit operator string(ContactStartEndTimes contactStartEndTimes)
+    {
+      return string.Join(
+        ContactStartEndTimes.TimeDelimiter,
+        contactStartEndTimes.StartTime,
+        contactStartEndTimes.EndTime);
+    }
+  }
+}

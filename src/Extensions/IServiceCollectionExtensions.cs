@@ -1,0 +1,10 @@
+namespace Reignite.Data.Extensions
+{
+  internal class IServiceCollectionExtensions
+  {
+    public IServiceCollectionExtensions()
+    {
+
+    }
+  }
+}

@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.Configuration
+{
+    public class NewAnalystSettings
+    {
+        public string[] Roles { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.Configuration
+{
+    public class NewUserSettings
+    {
+        public string DefaultPassword { get; set; }
+    }
+}

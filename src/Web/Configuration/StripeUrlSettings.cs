@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.Configuration
+{
+    public class StripeUrlSettings
+    {
+        public string CustomerPortal { get; set; } = null!;
+    }
+}

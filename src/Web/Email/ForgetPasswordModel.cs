@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.Email
+{
+    public class ForgetPasswordModel: EmailModelBase
+    {
+        public string ResetPasswordLink { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.Email
+{
+    public class HelpModel: EmailModelBase
+    {
+        public string EmailBody { get; set; }
+    }
+}

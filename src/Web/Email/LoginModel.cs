@@ -1,0 +1,6 @@
+namespace Reignite.Data.Web.Email
+{
+    public class LoginModel: EmailModelBase
+    {
+    }
+}

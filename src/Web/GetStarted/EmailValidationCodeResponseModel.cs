@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.GetStarted
+{
+    public class EmailValidationCodeResponseModel
+    {
+        public string EmailVerificationCode { get; set; }
+    }
+}

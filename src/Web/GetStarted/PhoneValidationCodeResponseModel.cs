@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.GetStarted
+{
+    public class PhoneValidationCodeResponseModel
+    {
+        public string PhoneVerificationCode { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Reignite.Data.Web.GetStarted
+{
+    public class TextValidationCodeRequestModel
+    {
+        [Required()]
+        public string TextNumber { get; set; }
+    }
+}

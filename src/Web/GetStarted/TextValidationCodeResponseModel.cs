@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.GetStarted
+{
+    public class TextValidationCodeResponseModel
+    {
+        public string TextVerificationCode { get; set; }
+    }
+}

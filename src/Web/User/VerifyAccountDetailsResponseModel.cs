@@ -1,0 +1,7 @@
+namespace Reignite.Data.Web.User
+{
+    public class VerifyAccountDetailsResponseModel
+    {
+        public string EmailVerificationCode { get; set; }
+    }
+}
