@@ -15,7 +15,7 @@ namespace Reignite.Data.Analysis
 		public string Analyst { get; set; }
 		public DateTime StartTime { get; set; }
 		public DateTime? EndTime { get; set; }
-		public bool IsComplete => !this.EndTime.HasValue;
+		public bool IsComplete => this.EndTime.HasValue;
 
 		public string AnalysisPhase { get; set; }
 
@@ -25,7 +25,7 @@ namespace Reignite.Data.Analysis
 		/// <summary>
 		/// A null analysis gives Guid.Empty, "Undefined", "Missing" and a default StartTime.
 		/// Markdown that is empty, or that renders to empty HTML, also leaves "Missing". Analyst is
-		/// never set here.
+		/// the name of the loaded Analyst navigation.
 		/// </summary>
 		public Analysis(TraceAnalysis analysis)
 		{
@@ -37,6 +37,7 @@ namespace Reignite.Data.Analysis
 			{
 				this.StartTime = analysis.StartTime;
 				this.EndTime = analysis.EndTime;
+				this.Analyst = analysis.Analyst?.Name;
 
 				if (analysis.AnalysisPhase is not null)
 				{

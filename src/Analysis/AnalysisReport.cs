@@ -14,7 +14,7 @@ namespace Reignite.Data.Analysis
 
 		public AnalysisReport(List<TraceAnalysis> analyses, int maxAnalysisSequence)
 		{
-			this.IsPartialReport = analyses.Any(a => a.EndTime.HasValue) || !analyses.Any(a => a?.AnalysisPhase?.Sequence == maxAnalysisSequence);
+			this.IsPartialReport = analyses.Any(a => !a.EndTime.HasValue) || !analyses.Any(a => a?.AnalysisPhase?.Sequence == maxAnalysisSequence);
 			this.Analysis = analyses.Select(a => new Analysis(a)).ToList();
 		}
 	}

@@ -15,11 +15,11 @@ namespace Reignite.Data.Web.GetStarted
         public string CardNumber { get; set; }
 
         [Required()]
-        [MaxLength(2)]
+        [Range(0, 99)]
         public short ExpirationMonth { get; set; }
 
         [Required()]
-        [MaxLength(4)]
+        [Range(0, 9999)]
         public short ExpirationYear { get; set; }
 
         [Required()]

@@ -14,6 +14,7 @@ namespace Reignite.Data.Web.Payment
         {
             var options = new PaymentMethodCreateOptions
             {
+                Customer = paymentMethodModel.CustomerID
             };
 
             return options;

@@ -14,6 +14,9 @@ namespace Reignite.Data.Web.Payment
         {
             var options = new PaymentIntentCreateOptions
             {
+                Customer = paymentModel.CustomerID,
+                Amount = (long)(paymentModel.Amount * 100),
+                ReceiptEmail = paymentModel.RecipientEmail
             };
 
             return options;
@@ -23,6 +26,9 @@ namespace Reignite.Data.Web.Payment
         {
             var options = new PaymentIntentUpdateOptions
             {
+                Customer = paymentModel.CustomerID,
+                Amount = (long)(paymentModel.Amount * 100),
+                ReceiptEmail = paymentModel.RecipientEmail
             };
 
             return options;

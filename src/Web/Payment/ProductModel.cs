@@ -14,6 +14,8 @@ namespace Reignite.Data.Web.Payment
         {
             var options = new ProductCreateOptions
             {
+                Id = productModel.Id,
+                Images = productModel.Images
             };
 
             return options;
@@ -23,6 +25,7 @@ namespace Reignite.Data.Web.Payment
         {
             var options = new ProductUpdateOptions
             {
+                Images = productModel.Images
             };
 
             return options;
