@@ -25,6 +25,7 @@ namespace Reignite.Data.Tests
             Assert.Equal("acme-corp-ltd-20260301", container.ContainerName);
             Assert.Equal(63, longName.Length);
             Assert.Equal(new string('a', 54) + "-20260301", longName);
+            Assert.Equal("acme-co-m-ller-20260301", new BlobContainer { Customer = new Customers.Customer { Name = "Acme_Co Müller." }, ContainerWeek = week }.ContainerName);
             Assert.Throws<ArgumentNullException>(() => new BlobContainer { ContainerWeek = week }.ContainerName);
         }
 
@@ -41,6 +42,12 @@ namespace Reignite.Data.Tests
             Assert.NotNull(contact.GetAttributeValue<PublicCustomerContact, RequiredAttribute>(c => c.PreferredContact));
             Assert.Equal(new[] { "Name", "LicensedApplications" }, changed);
             Assert.Equal(("Acme", 3, "USD"), (customer.Name, customer.LicensedApplications, customer.Currency));
+            var id = Guid.NewGuid();
+            new Dictionary<string, object> { ["id"] = id.ToString() }.CopyDynamicProperties(customer);
+            new Dictionary<string, object> { ["preferredContact"] = "Text" }.CopyDynamicProperties(contact);
+            var problem = new Incidents.ProblemDescription();
+            new Dictionary<string, object> { ["periodicity"] = (long)Periodicity.Daily }.CopyDynamicProperties(problem);
+            Assert.Equal((id, ContactMethod.Text, Periodicity.Daily), (customer.ID, contact.PreferredContact, problem.Periodicity));
             Assert.Equal(new Dictionary<string, object> { ["A"] = 1, ["B"] = "x" }, new { A = 1, B = "x" }.DynamicToDictionary());
         }
 

@@ -28,7 +28,13 @@ namespace Reignite.Data.Tests
 
             Assert.Equal(times.Select(t => (t.StartTime, t.EndTime)), stored.ContactTimes.Select(t => (t.StartTime, t.EndTime)));
             Assert.Equal(new[] { ContactMethod.Text, ContactMethod.Email }, stored.ContactPriority);
-            Assert.Throws<ArgumentNullException>(() => (ContactStartEndTimes)"2026-01-01 09:00");
+            Assert.Throws<ArgumentException>(() => (ContactStartEndTimes)"2026-01-01 09:00");
+
+            var open = (ContactStartEndTimes)(string)new ContactStartEndTimes { EndTime = new DateTime(2026, 1, 1, 17, 0, 0) };
+            Assert.Equal((null, new DateTime(2026, 1, 1, 17, 0, 0)), (open.StartTime, open.EndTime));
+            var empty = new UserIdentity { ContactTimes = new(), ContactPriority = new() };
+            Assert.Empty(empty.ContactTimes);
+            Assert.Empty(empty.ContactPriority);
         }
 
         [Fact]
@@ -42,6 +48,7 @@ namespace Reignite.Data.Tests
             Assert.Equal("ada", back.UserName);
             Assert.Equal("ada@example.com", back.Email);
             Assert.Null(((AnonymousIdentity)(ClaimsPrincipal)new AnonymousIdentity { UserName = "x", Email = "x@example.com" }).Id);
+            Assert.Null(((AnonymousIdentity)(ClaimsPrincipal)new AnonymousIdentity()).Id);
 
             identity.Name = "Ada";
             identity.ClientIPAddress = "10.0.0.1";
@@ -135,6 +142,7 @@ namespace Reignite.Data.Tests
             Assert.DoesNotContain("PasswordHash", json);
             Assert.DoesNotContain("SecurityStamp", json);
             Assert.DoesNotContain("Claims", json);
+            Assert.DoesNotContain("ForgotPasswordCode", JsonConvert.SerializeObject(new AnalystIdentity { ForgotPasswordCode = "123456" }));
             Assert.Equal("ada@example.com", JsonConvert.DeserializeObject<EmailValidationCodeRequestModel>("{\"email\":\"ada@example.com\"}").Email);
             Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<VerifyContactResponseModel>("{\"SubscriptionId\":\"sub\",\"PaymentIntentId\":\"pi\"}"));
         }

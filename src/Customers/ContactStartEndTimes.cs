@@ -13,14 +13,14 @@ namespace Reignite.Data.Customers
 
       if (tempArray.Length != 2)
       {
-        throw new ArgumentNullException(nameof(contactStartEndTimes));
+        throw new ArgumentException($"Expected one \"{ContactStartEndTimes.TimeDelimiter}\" between the start and end times.", nameof(contactStartEndTimes));
       }
 
       return
         new ContactStartEndTimes()
         {
-          StartTime = DateTime.Parse(tempArray[0]),
-          EndTime = DateTime.Parse(tempArray[1])
+          StartTime = tempArray[0] == string.Empty ? null : DateTime.Parse(tempArray[0]),
+          EndTime = tempArray[1] == string.Empty ? null : DateTime.Parse(tempArray[1])
         };
     }
 

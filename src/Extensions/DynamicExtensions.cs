@@ -62,9 +62,13 @@ namespace Reignite.Data.Extensions
       Type underlyingType = Nullable.GetUnderlyingType(propertyType) ?? propertyType;
       // Convert the value to the underlying type
       object convertedValue
-        = (value != null)
-          ? Convert.ChangeType(value, underlyingType)
-          : null;
+        = (value == null)
+          ? null
+          : underlyingType.IsEnum
+            ? (value is string text ? Enum.Parse(underlyingType, text, true) : Enum.ToObject(underlyingType, value))
+            : (value is string && !typeof(IConvertible).IsAssignableFrom(underlyingType))
+              ? TypeDescriptor.GetConverter(underlyingType).ConvertFromInvariantString((string)value)
+              : Convert.ChangeType(value, underlyingType);
       object existingValue = propertyInfo.GetValue(targetObject);
 
       // Set the converted value

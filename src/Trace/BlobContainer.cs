@@ -10,7 +10,7 @@ namespace Reignite.Data.Trace
     public class BlobContainer : IEntityID, ICustomerID
     {
         public static Guid TestGuid = Guid.Parse("7CDF2BEE-DF4E-4784-AF63-7014C4D22CD7");
-        protected static Regex SpecialCharsOrSpaceReplaceRegex = new Regex(@"(?:\s+|[^\w]+)", RegexOptions.Compiled);
+        protected static Regex SpecialCharsOrSpaceReplaceRegex = new Regex(@"(?:\s+|[\W_]+)", RegexOptions.Compiled | RegexOptions.ECMAScript);
 
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [JsonEncrypt]
@@ -30,12 +30,12 @@ namespace Reignite.Data.Trace
                     throw new ArgumentNullException("Customer");
                 }
                 
-                var containerName = SpecialCharsOrSpaceReplaceRegex.Replace(Customer.Name, "-").ToLower();
+                var containerName = SpecialCharsOrSpaceReplaceRegex.Replace(Customer.Name, "-").Trim('-').ToLower();
                 var weekInfo = ContainerWeek.ToString("yyyyMMdd");
                 var maxLengthForTotalString = 63 - weekInfo.Length - 1;
                 if (containerName.Length > maxLengthForTotalString)
                 {
-                    containerName = containerName.Substring(0, maxLengthForTotalString);
+                    containerName = containerName.Substring(0, maxLengthForTotalString).TrimEnd('-');
                 }
 
                 return (containerName + "-" + weekInfo).ToLower();

@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using Reignite.Data.Analysis;
 using Reignite.Data.Base;
 using Reignite.Data.Base.Attributes;
@@ -13,6 +14,7 @@ namespace Reignite.Data.User
         [JsonEncrypt]
         public short? AnalystLevelID { get; set; }
         public AnalystLevel AnalystLevel { get; set; }
+        [JsonIgnore]
         public string ForgotPasswordCode { get; set; }
 
         #endregion

@@ -34,7 +34,7 @@ namespace Reignite.Data.User
         {
             get
             {
-                if (ContactPriorityInternal == null)
+                if (string.IsNullOrEmpty(ContactPriorityInternal))
                 {
                     return new();
                 }
@@ -60,7 +60,7 @@ namespace Reignite.Data.User
         {
             get
             {
-                if (ContactTimesInternal == null)
+                if (string.IsNullOrEmpty(ContactTimesInternal))
                 {
                     return new();
                 }
