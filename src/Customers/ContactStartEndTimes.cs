@@ -9,9 +9,9 @@ namespace Reignite.Data.Customers
 
     public static explicit operator ContactStartEndTimes(string contactStartEndTimes)
     {
-      string[] tempArray = contactStartEndTimes.Split(ContactStartEndTimes.TimeDelimiter);
+      string[] times = contactStartEndTimes.Split(ContactStartEndTimes.TimeDelimiter);
 
-      if (tempArray.Length != 2)
+      if (times.Length != 2)
       {
         throw new ArgumentException($"Expected one \"{ContactStartEndTimes.TimeDelimiter}\" between the start and end times.", nameof(contactStartEndTimes));
       }
@@ -19,8 +19,8 @@ namespace Reignite.Data.Customers
       return
         new ContactStartEndTimes()
         {
-          StartTime = tempArray[0] == string.Empty ? null : DateTime.Parse(tempArray[0]),
-          EndTime = tempArray[1] == string.Empty ? null : DateTime.Parse(tempArray[1])
+          StartTime = times[0] == string.Empty ? null : DateTime.Parse(times[0]),
+          EndTime = times[1] == string.Empty ? null : DateTime.Parse(times[1])
         };
     }
 
