@@ -30,10 +30,10 @@ namespace Reignite.Data.Web.User
 
         public CreateUserAdminModel(CreateUserModel createUserModel, Guid customerID)
         {
-            bool is_dev = createUserModel.IsDeveloper.GetValueOrDefault(false);
-            bool is_plan_admin = createUserModel.IsPlanAdministrator.GetValueOrDefault(false);
+            bool isDeveloper = createUserModel.IsDeveloper.GetValueOrDefault(false);
+            bool isPlanAdministrator = createUserModel.IsPlanAdministrator.GetValueOrDefault(false);
 
-            if (!is_dev && !is_plan_admin)
+            if (!isDeveloper && !isPlanAdministrator)
             {
                 throw new InvalidOperationException("User must be either a developer or plan admin.");
             }
@@ -47,7 +47,7 @@ namespace Reignite.Data.Web.User
             CustomerID = customerID;
             ClientIPAddress = createUserModel.ClientIPAddress;
 
-            if (is_dev)
+            if (isDeveloper)
             {
                 Roles = new string[]
                 {
@@ -56,7 +56,7 @@ namespace Reignite.Data.Web.User
                 };
             }
 
-            if (is_plan_admin)
+            if (isPlanAdministrator)
             {
                 Roles = new string[]
                 {
