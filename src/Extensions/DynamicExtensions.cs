@@ -89,8 +89,7 @@ namespace Reignite.Data.Extensions
 
       foreach (PropertyDescriptor item in properties)
       {
-        object obj = item.GetValue(dynObj);
-        result.Add(item.Name, obj);
+        result.Add(item.Name, item.GetValue(dynObj));
       }
 
       return result;
