@@ -45,7 +45,7 @@ namespace Reignite.Data.Configuration
 			ArgumentNullException.ThrowIfNull(profiler.ApiKey.Environment, nameof(profiler.ApiKey.Environment));
 
 			this.ProfilerID = profiler.ID.Value;
-			this.Environment = profiler?.ApiKey?.Environment?.Name;
+			this.Environment = profiler.ApiKey.Environment.Name;
 			this.KeyID = profiler.ApiKeyID.ToString();
 			this.Secret = profiler.ApiKey.Secret;
 		}

@@ -23,12 +23,12 @@ namespace Reignite.Data.Web.User
         {
             if (anonymousIdentity is DeveloperIdentity developerIdentity)
             {
-                CustomerName = developerIdentity?.Customer?.Name ?? "Undefined";
+                CustomerName = developerIdentity.Customer?.Name ?? "Undefined";
                 IdentityType = nameof(DeveloperIdentity);
             }
             else if (anonymousIdentity is UserIdentity customerIdentity)
             {
-                CustomerName = customerIdentity?.Customer?.Name ?? "Undefined";
+                CustomerName = customerIdentity.Customer?.Name ?? "Undefined";
                 IdentityType = nameof(UserIdentity);
             }
             else if (anonymousIdentity is AnalystIdentity)
