@@ -26,6 +26,7 @@ namespace Reignite.Data.Tests
             Assert.Equal(63, longName.Length);
             Assert.Equal(new string('a', 54) + "-20260301", longName);
             Assert.Equal("acme-co-m-ller-20260301", new BlobContainer { Customer = new Customers.Customer { Name = "Acme_Co Müller." }, ContainerWeek = week }.ContainerName);
+            Assert.Equal("acme-widgets-co-20261213", new BlobContainer { Customer = new Customers.Customer { Name = "Acme Widgets & Co." }, ContainerWeek = new DateTime(2026, 12, 13) }.ContainerName);
             Assert.Throws<ArgumentNullException>(() => new BlobContainer { ContainerWeek = week }.ContainerName);
         }
 

@@ -10,7 +10,7 @@ namespace Reignite.Data.Trace
     public class BlobContainer : IEntityID, ICustomerID
     {
         public static Guid TestGuid = Guid.Parse("7CDF2BEE-DF4E-4784-AF63-7014C4D22CD7");
-        protected static Regex SpecialCharsOrSpaceReplaceRegex = new Regex(@"(?:\s+|[\W_]+)", RegexOptions.Compiled | RegexOptions.ECMAScript);
+        protected static Regex SpecialCharsOrSpaceReplaceRegex = new Regex(@"[\W_]+", RegexOptions.Compiled | RegexOptions.ECMAScript);
 
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [JsonEncrypt]
